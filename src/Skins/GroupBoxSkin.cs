@@ -1,0 +1,51 @@
+/*
+ * Restyles a group box and replaces its frame drawing. UpdateSkin sets colours by Enabled and a
+ * non-bold theme font, then subscribes GroupBoxSkin_Paint. That handler clears the box, draws the
+ * caption at (10, 1), and draws a one-pixel frame whose top line breaks around the caption.
+ */
+using Vigil.Theme.Drawing;
+using Vigil.Theme.Interfaces;
+
+namespace Vigil.Theme.Skins
+{
+    public class GroupBoxSkin : ISkin
+    {
+        public void UpdateSkin(object obj)
+        {
+            if (obj is null) return;
+
+            bool isEnabled = ((Control)obj).Enabled;
+
+            ((Control)obj).BackColor = isEnabled ? ThemePaint.BackColor.GroupBox.Normal() : ThemePaint.BackColor.GroupBox.Disabled();
+            ((Control)obj).ForeColor = isEnabled ? ThemePaint.ForeColor.GroupBox.Normal() : ThemePaint.ForeColor.GroupBox.Disabled();
+            ((Control)obj).Font = ThemePaint.NewFont.Normal(((Control)obj).Font.Size, false, false);
+            
+            ((GroupBox)obj).Paint += GroupBoxSkin_Paint;
+        }
+
+        private void GroupBoxSkin_Paint(object? sender, PaintEventArgs e)
+        {    
+            // Assumes sender is a GroupBox; the null-forgiving cast throws otherwise.
+            GroupBox theSender = (GroupBox)sender!;
+
+            // Clearing uses the current BackColor, which can be the disabled colour set by
+            // UpdateSkin; the next line then sets the normal colour for later paints.
+            e.Graphics.Clear(((Control)theSender).BackColor);
+            ((Control)theSender).BackColor = ThemePaint.BackColor.GroupBox.Normal(); //this hack must prevent flicker effect for color "mixing"
+
+            e.Graphics.DrawString(((Control)theSender).Text, ((Control)theSender).Font, new SolidBrush(ThemePaint.ForeColor.GroupBox.Normal()), 10.0f, 1.0f);
+
+            using Pen thePen = new(ThemePaint.BorderColor.GroupBox.Normal());
+            
+            e.Graphics.DrawLine(thePen, 1, 7, 8, 7);
+            // The top line resumes 12 pixels past the caption width. With a 40-pixel caption it
+            // runs from x = 52 to Width - 2, leaving a gap from 8 to 52 for the text. With no
+            // caption it starts at 7 and joins the left segment.
+            e.Graphics.DrawLine(thePen, string.IsNullOrEmpty(((Control)theSender).Text) ? 7 : e.Graphics.MeasureString(((Control)theSender).Text, ((Control)theSender).Font).Width + 12, 7, ((Control)theSender).Width - 2, 7);
+            e.Graphics.DrawLine(thePen, 1, 7, 1, ((Control)theSender).Height - 2);
+            e.Graphics.DrawLine(thePen, 1, ((Control)theSender).Height - 2, ((Control)theSender).Width - 2, ((Control)theSender).Height - 2);
+            e.Graphics.DrawLine(thePen, ((Control)theSender).Width - 2, 7, ((Control)theSender).Width - 2, ((Control)theSender).Height - 2);
+        }
+
+    }
+}

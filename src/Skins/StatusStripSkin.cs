@@ -1,0 +1,8 @@
+using Vigil.Theme.Interfaces;
+
+namespace Vigil.Theme.Skins
+{
+    public class StatusStripSkin : ISkin
+    {
+    }
+}
