@@ -41,7 +41,7 @@ namespace Vigil.Theme
         {
             try
             {
-                var img = CurrentTheme == VigilTheme.ClassicThemeEnabled
+                var img = CurrentTheme == VigilTheme.Normal
                     ? LoadClassicThemeIcon(key, sizeType)
                     : LoadBlackThemeIcon(key);
                 return img ?? originalIcon;

@@ -113,7 +113,7 @@ namespace Vigil.Theme.Skins
                     {
                         s = s.Remove(btn.Text.IndexOf("&", StringComparison.Ordinal), 1);
                     }
-                    e.Graphics.DrawString(s, ThemePaint.NewFont.Normal(btn.Font.Size), bSolid, innerRectangle, string_format);
+                    e.Graphics.DrawString(s, ThemePaint.NewFont.Normal(btn.Font.Size, btn.Font.Bold), bSolid, innerRectangle, string_format);
                 }
             }
         }
