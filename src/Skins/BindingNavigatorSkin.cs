@@ -8,5 +8,12 @@ namespace Vigil.Theme.Skins
         public BindingNavigatorSkin()
         {
         }
+
+        public void UpdateSkin(object obj)
+        {
+            if (obj is null) return;
+
+            ToolStripSkin.UpdateSkin((ToolStrip)obj);
+        }
     }
 }

@@ -1,5 +1,5 @@
 /*
- * Declares a checked list box skin whose only member is an empty constructor.
+ * Gives a checked list box the theme's back and fore colours.
  */
 using Vigil.Theme.Drawing;
 using Vigil.Theme.Interfaces;
@@ -10,5 +10,13 @@ namespace Vigil.Theme.Skins
     {
         public CheckedListBoxSkin()
         {}
+
+        public void UpdateSkin(object obj)
+        {
+            if (obj is null) return;
+
+            ((Control)obj).BackColor = ThemePaint.BackColor.GroupBox.Normal();
+            ((Control)obj).ForeColor = ThemePaint.ForeColor.GroupBox.Normal();
+        }
     }
 }

@@ -4,5 +4,11 @@ namespace Vigil.Theme.Skins
 {
     public class MenuStripSkin : ISkin
     {
+        public void UpdateSkin(object obj)
+        {
+            if (obj is null) return;
+
+            ToolStripSkin.UpdateSkin((ToolStrip)obj);
+        }
     }
 }
