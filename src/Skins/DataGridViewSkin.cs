@@ -33,6 +33,7 @@ namespace Vigil.Theme.Skins
             theSender.GridColor = ThemePaint.BorderColor.GroupBox.Normal();
             theSender.DefaultCellStyle = new()
             {
+                Font = theSender.Font,
                 BackColor = ThemePaint.BackColor.GroupBox.Normal(),
                 ForeColor = ThemePaint.ForeColor.GroupBox.Normal(),
                 SelectionBackColor = ThemePaint.SelectedColor.Normal(),
