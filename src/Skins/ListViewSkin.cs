@@ -119,7 +119,10 @@ namespace Vigil.Theme.Skins
             if(((ListView)sender).Enabled)
             {
                 e.DrawDefault = true;
-                ((ListView)sender).OwnerDraw = ((ListView)sender).View != View.Tile;
+                // DrawItem is raised only while OwnerDraw is set, and Mono's setter redraws even
+                // when the value stays, so it is set only where it changes: for the tile view.
+                if(((ListView)sender).View == View.Tile)
+                    ((ListView)sender).OwnerDraw = false;
                 ((ListView)sender).BackColor = ThemePaint.BackColor.GroupBox.Normal();
                 ((ListView)sender).ForeColor = ThemePaint.ForeColor.GroupBox.Normal();
             }
