@@ -21,13 +21,13 @@ namespace Vigil.Theme.Tests
             tabs.TabPages.Add("First");
             var onPage = new Button();
             tabs.TabPages[0].Controls.Add(onPage);
-            var panel = new Panel();
+            var panel = new Panel { BorderStyle = BorderStyle.Fixed3D };
             var inPanel = new TextBox();
             panel.Controls.Add(inPanel);
             var group = new GroupBox();
             var inGroup = new ComboBox();
             group.Controls.Add(inGroup);
-            var unskinned = new TrackBar();
+            var unskinned = new TrackBar { BackColor = Color.Red, ForeColor = Color.Yellow };
             var form = new Form();
             form.Controls.AddRange(new Control[] { tabs, panel, group, unskinned });
 
@@ -125,7 +125,7 @@ namespace Vigil.Theme.Tests
         [Fact]
         public void CheckedListBoxTakesTheThemeColours()
         {
-            var list = new CheckedListBox();
+            var list = new CheckedListBox { BackColor = Color.Red, ForeColor = Color.Yellow };
             list.Items.Add("Alpha");
             var form = new Form();
             form.Controls.Add(list);
