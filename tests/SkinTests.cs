@@ -140,8 +140,12 @@ namespace Vigil.Theme.Tests
         public void AnEllipsisLabelTooNarrowForItsTextIsDrawnTrimmed()
         {
             var label = Themed(new Label { Text = "A rather long text for a narrow label", AutoEllipsis = true, Width = 60, Height = 30 });
+            var lowerThanALine = Themed(new Label { Text = "A rather long text", AutoEllipsis = true, Width = 60, Height = 4 });
+            var oneCharacter = Themed(new Label { Text = "W", AutoEllipsis = true, Width = 3, Height = 30 });
 
             Assert.Null(Record.Exception(() => Draw(label).Dispose()));
+            Assert.Null(Record.Exception(() => Draw(lowerThanALine).Dispose()));
+            Assert.Null(Record.Exception(() => Draw(oneCharacter).Dispose()));
             Assert.Equal("A rather long text for a narrow label", label.Text);
         }
 

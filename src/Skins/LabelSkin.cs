@@ -124,14 +124,15 @@ namespace Vigil.Theme.Skins
                     {
                         // Two characters are dropped up front and one more on each pass before
                         // measuring, so the first candidate tried is Text minus three characters,
-                        // plus "...". Trimming stops at the first candidate that fits the width.
-                        string correctedText = ((Control)label).Text[..^2];
+                        // plus "...". Trimming stops at the first candidate that fits the width,
+                        // or at "..." alone when no character is left to drop.
+                        string correctedText = ((Control)label).Text[..^Math.Min(2, ((Control)label).Text.Length)];
 
                         do
                         {
-                            correctedText = correctedText[..^1];
+                            correctedText = correctedText[..^Math.Min(1, correctedText.Length)];
                             textWidth = e.Graphics.MeasureString($"{correctedText}...", font).ToSize().Width;
-                        } while (textWidth > maxHeightLineWidth);
+                        } while (textWidth > maxHeightLineWidth && correctedText.Length > 0);
 
                         correctedText += "...";
                         // This is the vertical slack left after the text line, split evenly above
