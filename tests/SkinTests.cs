@@ -249,7 +249,7 @@ namespace Vigil.Theme.Tests
         }
 
         [Fact]
-        public void GridColumnHeadersAreThemedOnlyForAGridTaggedOtherThanDontRedraw()
+        public void GridColumnHeadersAreThemedUnlessTheGridIsTaggedDontRedraw()
         {
             var tagged = new DataGridView { Tag = "grid" };
             var untagged = new DataGridView();
@@ -260,7 +260,7 @@ namespace Vigil.Theme.Tests
             Themed(dontRedraw);
 
             Assert.Equal(ThemePaint.BackColor.ListView.Title(), tagged.ColumnHeadersDefaultCellStyle.BackColor);
-            Assert.NotEqual(ThemePaint.BackColor.ListView.Title(), untagged.ColumnHeadersDefaultCellStyle.BackColor);
+            Assert.Equal(ThemePaint.BackColor.ListView.Title(), untagged.ColumnHeadersDefaultCellStyle.BackColor);
             Assert.NotEqual(ThemePaint.BackColor.ListView.Title(), dontRedraw.ColumnHeadersDefaultCellStyle.BackColor);
             // Every grid is still given the theme's cell colours.
             Assert.Equal(ThemePaint.BackColor.GroupBox.Normal(), dontRedraw.DefaultCellStyle.BackColor);

@@ -20,7 +20,7 @@ namespace Vigil.Theme.Skins
             // Anything that is not a DataGridView, including null, is ignored.
             if (obj is not DataGridView theSender) return;
 
-            if (((Control)theSender).Tag is not null && !((Control)theSender).Tag.Equals("DONT_REDRAW"))
+            if (((Control)theSender).Tag is null || !((Control)theSender).Tag.Equals("DONT_REDRAW"))
             {
                 theSender.ColumnHeadersDefaultCellStyle = new()
                 {
