@@ -58,6 +58,7 @@ namespace Vigil.Theme.Skins
             g.DrawImage(original, new Rectangle(0, 0, original.Width, original.Height),
                 0, 0, original.Width, original.Height, GraphicsUnit.Pixel, attributes);
             g.Dispose();
+            attributes.Dispose();
 
             return res;
         }
@@ -97,23 +98,25 @@ namespace Vigil.Theme.Skins
                 e.Graphics.FillRectangle(sb, innerRectangle);
                 if (btn.Image != null)
                 {
-                    g.DrawImage(MakeGrayscale(btn.Image),
+                    using Image grayscale = MakeGrayscale(btn.Image);
+                    g.DrawImage(grayscale,
                         new Point(
                             Math.Max(0, (btn.Width - btn.Image.Width) / 2),
                             Math.Max(0, (btn.Height - btn.Image.Height) / 2)));
                 }
 
-                StringFormat string_format = new StringFormat();
+                using StringFormat string_format = new StringFormat();
                 string_format.Alignment = StringAlignment.Center;
                 string_format.LineAlignment = StringAlignment.Center;
                 using (SolidBrush bSolid = new SolidBrush(btn.Enabled ? ThemePaint.ForeColor.Button.Normal() : ThemePaint.ForeColor.Button.Disabled()))
+                using (Font font = ThemePaint.NewFont.Normal(btn.Font.Size, btn.Font.Bold))
                 {
                     var s = btn.Text;
                     if (s.Contains("&"))
                     {
                         s = s.Remove(btn.Text.IndexOf("&", StringComparison.Ordinal), 1);
                     }
-                    e.Graphics.DrawString(s, ThemePaint.NewFont.Normal(btn.Font.Size, btn.Font.Bold), bSolid, innerRectangle, string_format);
+                    e.Graphics.DrawString(s, font, bSolid, innerRectangle, string_format);
                 }
             }
         }
