@@ -26,8 +26,8 @@ namespace Vigil.Theme.Controls
             e.Graphics.Clear(tb.BackColor);
 
             tb.BackColor = tb.Enabled ? ThemePaint.BackColor.GroupBox.Normal() : ThemePaint.BackColor.GroupBox.Disabled();
-            e.Graphics.DrawString(tb.Text, tb.Font,
-                new SolidBrush(tb.Enabled ? ThemePaint.ForeColor.GroupBox.Normal() : ThemePaint.ForeColor.GroupBox.Disabled()), 10, 1);
+            using SolidBrush brush = new SolidBrush(tb.Enabled ? ThemePaint.ForeColor.GroupBox.Normal() : ThemePaint.ForeColor.GroupBox.Disabled());
+            e.Graphics.DrawString(tb.Text, tb.Font, brush, 10, 1);
             using (Pen p = new Pen(tb.Enabled ? ThemePaint.BorderColor.GroupBox.Normal() : ThemePaint.BorderColor.GroupBox.Disabled()))
             {
                 e.Graphics.DrawLine(p, 1, 7, 8, 7);

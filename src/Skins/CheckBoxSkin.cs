@@ -158,7 +158,8 @@ namespace Vigil.Theme.Skins
                 {
                     // A checked toggle button is drawn sunken: a dark fill, dark top and left
                     // edges, and light bottom and right edges.
-                    theGraphics.FillRectangle(new SolidBrush(Color.FromArgb(49, 51, 64)), ((Control)theSender).ClientRectangle);
+                    using SolidBrush fill = new(Color.FromArgb(49, 51, 64));
+                    theGraphics.FillRectangle(fill, ((Control)theSender).ClientRectangle);
 
                     //
                     // --- Left
@@ -182,14 +183,17 @@ namespace Vigil.Theme.Skins
                     // Unchecked buttons get a flat fill and border chosen by Enabled. The border
                     // rectangle is one pixel smaller in each dimension, so its right and bottom
                     // edges fall inside the client area.
-                    theGraphics.FillRectangle(new SolidBrush(((Control)theSender).Enabled ? ThemePaint.BackColor.Button.Normal() : ThemePaint.BackColor.Button.Disabled()), ((Control)theSender).ClientRectangle);
+                    using SolidBrush fill = new(((Control)theSender).Enabled ? ThemePaint.BackColor.Button.Normal() : ThemePaint.BackColor.Button.Disabled());
+                    theGraphics.FillRectangle(fill, ((Control)theSender).ClientRectangle);
 
-                    theGraphics.DrawRectangle(new Pen(((Control)theSender).Enabled ? ThemePaint.BorderColor.Button.Normal() : ThemePaint.BorderColor.Button.Disabled()), new(((Control)theSender).ClientRectangle.X, ((Control)theSender).ClientRectangle.Y, ((Control)theSender).ClientRectangle.Width - 1, ((Control)theSender).ClientRectangle.Height - 1));
+                    using Pen border = new(((Control)theSender).Enabled ? ThemePaint.BorderColor.Button.Normal() : ThemePaint.BorderColor.Button.Disabled());
+                    theGraphics.DrawRectangle(border, new(((Control)theSender).ClientRectangle.X, ((Control)theSender).ClientRectangle.Y, ((Control)theSender).ClientRectangle.Width - 1, ((Control)theSender).ClientRectangle.Height - 1));
                 }
 
                 using (SolidBrush brush = new(textColor))
                 {
-                    theGraphics.DrawString(((Control)theSender).Text, ((Control)theSender).Font, brush, ((Control)theSender).ClientRectangle, new() { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center });
+                    using StringFormat format = new() { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center };
+                    theGraphics.DrawString(((Control)theSender).Text, ((Control)theSender).Font, brush, ((Control)theSender).ClientRectangle, format);
                 }
             }
         }

@@ -90,7 +90,7 @@ namespace Vigil.Theme.Skins
                 verticalAlignment = StringAlignment.Near;
             }
 
-            StringFormat stringFormat = new()
+            using StringFormat stringFormat = new()
             {
                 Alignment = horizontalAlignment,
                 LineAlignment = verticalAlignment

@@ -144,9 +144,9 @@ namespace Vigil.Theme.Skins
             if(lvw.View == View.Tile)
                 return;
 
-            var bkgBrush = new SolidBrush(ThemePaint.BackColor.ListView.Title());
-            var textBrush = new SolidBrush(ThemePaint.ForeColor.Form.Normal());
-            var sft = new StringFormat
+            using var bkgBrush = new SolidBrush(ThemePaint.BackColor.ListView.Title());
+            using var textBrush = new SolidBrush(ThemePaint.ForeColor.Form.Normal());
+            using var sft = new StringFormat
             {
                 Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center
             };
@@ -177,7 +177,8 @@ namespace Vigil.Theme.Skins
                 }
 
                 e.Graphics.FillRectangle(bkgBrush, rect);
-                e.Graphics.DrawString(lvw.Columns[i].Text, ThemePaint.NewFont.Normal(lvw.Font.Size, lvw.Font.Bold), textBrush, rect, sft);
+                using var font = ThemePaint.NewFont.Normal(lvw.Font.Size, lvw.Font.Bold);
+                e.Graphics.DrawString(lvw.Columns[i].Text, font, textBrush, rect, sft);
             }
 
             rect.X += rect.Width;

@@ -47,12 +47,13 @@ namespace Vigil.Theme.Skins
                 ProgressBarRenderer.DrawHorizontalBar(e.Graphics, rect);
             }
 
-            var pen = new Pen(pbr.ForeColor, 1.0f);
+            using var pen = new Pen(pbr.ForeColor, 1.0f);
             e.Graphics.DrawRectangle(pen, rect);
-            e.Graphics.FillRectangle(new SolidBrush(pbr.BackColor), 2, 2, rect.Width - 4, rect.Height - 4);
+            using var backBrush = new SolidBrush(pbr.BackColor);
+            e.Graphics.FillRectangle(backBrush, 2, 2, rect.Width - 4, rect.Height - 4);
             rect.Height = rect.Height - 4;
             rect.Width = (Int32)((rect.Width * ((Double)pbr.Value / (Double)pbr.Maximum))) - 4;
-            var fillBrush = new SolidBrush(pbr.ForeColor);
+            using var fillBrush = new SolidBrush(pbr.ForeColor);
             e.Graphics.FillRectangle(fillBrush, 2, 2, rect.Width, rect.Height);
         }
     }

@@ -40,7 +40,7 @@ namespace Vigil.Theme.Skins
 
             e.Graphics.Clear(tab.BackColor);
 
-            var brush = new SolidBrush(ThemePaint.BackColor.TabControl.Normal());
+            using var brush = new SolidBrush(ThemePaint.BackColor.TabControl.Normal());
             var rect = new Rectangle(0, 0, tab.Width, tab.Height);
             e.Graphics.FillRectangle(brush, rect);
 
