@@ -28,12 +28,13 @@ namespace Vigil.Theme.Skins
             // Assumes sender is a GroupBox; the null-forgiving cast throws otherwise.
             GroupBox theSender = (GroupBox)sender!;
 
-            // Clearing uses the current BackColor, which can be the disabled colour set by
-            // UpdateSkin; the next line then sets the normal colour for later paints.
+            // Clearing uses the current BackColor; the next line then sets the colour for the
+            // box's Enabled state for later paints, and the caption is drawn in the same way.
             e.Graphics.Clear(((Control)theSender).BackColor);
-            ((Control)theSender).BackColor = ThemePaint.BackColor.GroupBox.Normal(); //this hack must prevent flicker effect for color "mixing"
+            ((Control)theSender).BackColor = ((Control)theSender).Enabled ? ThemePaint.BackColor.GroupBox.Normal() : ThemePaint.BackColor.GroupBox.Disabled(); //this hack must prevent flicker effect for color "mixing"
 
-            e.Graphics.DrawString(((Control)theSender).Text, ((Control)theSender).Font, new SolidBrush(ThemePaint.ForeColor.GroupBox.Normal()), 10.0f, 1.0f);
+            using SolidBrush theBrush = new(((Control)theSender).Enabled ? ThemePaint.ForeColor.GroupBox.Normal() : ThemePaint.ForeColor.GroupBox.Disabled());
+            e.Graphics.DrawString(((Control)theSender).Text, ((Control)theSender).Font, theBrush, 10.0f, 1.0f);
 
             using Pen thePen = new(ThemePaint.BorderColor.GroupBox.Normal());
             
