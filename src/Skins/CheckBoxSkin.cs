@@ -35,6 +35,7 @@ namespace Vigil.Theme.Skins
 
             ((CheckBox)obj).ForeColor = ThemePaint.ForeColor.CheckBox.Normal();
             ((CheckBox)obj).BackColor = ThemePaint.BackColor.CheckBox.Normal();
+            ((CheckBox)obj).Paint -= CheckBoxSkin_Paint;
             ((CheckBox)obj).Paint += CheckBoxSkin_Paint;
         }
 

@@ -60,7 +60,9 @@ namespace Vigil.Theme.Skins
                 SelectionForeColor = ThemePaint.ForeColor.Button.Normal()
             };
 
+            theSender.ColumnHeaderCellChanged -= DataGridViewSkin_ColumnHeaderCellChanged;
             theSender.ColumnHeaderCellChanged += DataGridViewSkin_ColumnHeaderCellChanged;
+            theSender.RowDefaultCellStyleChanged -= DataGridViewSkin_RowDefaultCellStyleChanged;
             theSender.RowDefaultCellStyleChanged += DataGridViewSkin_RowDefaultCellStyleChanged;
         }
 

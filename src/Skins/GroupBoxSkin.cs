@@ -20,6 +20,7 @@ namespace Vigil.Theme.Skins
             ((Control)obj).ForeColor = isEnabled ? ThemePaint.ForeColor.GroupBox.Normal() : ThemePaint.ForeColor.GroupBox.Disabled();
             ((Control)obj).Font = ThemePaint.NewFont.Normal(((Control)obj).Font.Size, false, false);
             
+            ((GroupBox)obj).Paint -= GroupBoxSkin_Paint;
             ((GroupBox)obj).Paint += GroupBoxSkin_Paint;
         }
 

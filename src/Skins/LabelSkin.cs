@@ -23,11 +23,14 @@ namespace Vigil.Theme.Skins
             ((Control)theSender).BackColor = ThemePaint.BackColor.Label.Normal();
             ((Control)theSender).Font = ThemePaint.NewFont.Normal(((Control)theSender).Font.Size, ((Control)theSender).Font.Bold, ((Control)theSender).Font.Underline);
 
+            ((Control)theSender).Paint -= LabelSkin_Paint;
             ((Control)theSender).Paint += LabelSkin_Paint;
 
             if (obj is LinkLabel)
             {
+                ((Control)theSender).MouseDown -= LinkLabel_MouseDown;
                 ((Control)theSender).MouseDown += LinkLabel_MouseDown;
+                ((Control)theSender).MouseUp -= LinkLabel_MouseUp;
                 ((Control)theSender).MouseUp += LinkLabel_MouseUp;
             }
         }

@@ -20,6 +20,7 @@ namespace Vigil.Theme.Skins
             chk.FlatAppearance.BorderSize = 1;
             chk.BackColor = enabled ? ThemePaint.BackColor.CheckBox.Normal() : ThemePaint.BackColor.CheckBox.Disabled();
             chk.ForeColor = enabled ? ThemePaint.ForeColor.CheckBox.Normal() : ThemePaint.ForeColor.CheckBox.Disabled();
+            chk.Paint -= new PaintEventHandler(this.RadioButtonSkin_Paint);
             chk.Paint += new PaintEventHandler(this.RadioButtonSkin_Paint);
         }
 

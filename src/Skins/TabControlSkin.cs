@@ -18,7 +18,9 @@ namespace Vigil.Theme.Skins
             ((TabControl)obj).DrawMode = TabDrawMode.OwnerDrawFixed;
             ((TabControl)obj).BackColor = ThemePaint.BackColor.TabControl.Normal();
             ((TabControl)obj).ForeColor = ThemePaint.ForeColor.TabControl.Normal();
+            ((TabControl)obj).Paint -= new PaintEventHandler(this.TabControlSkin_Paint);
             ((TabControl)obj).Paint += new PaintEventHandler(this.TabControlSkin_Paint);
+            ((TabControl)obj).DrawItem -= new DrawItemEventHandler(this.TabControlSkin_DrawItem);
             ((TabControl)obj).DrawItem += new DrawItemEventHandler(this.TabControlSkin_DrawItem);
         }
 
