@@ -150,6 +150,7 @@ namespace Vigil.Theme.Skins
             {
                 Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center
             };
+            using var font = ThemePaint.NewFont.Normal(lvw.Font.Size, lvw.Font.Bold);
 
             if(lvw.Columns.Count == 0)
                 return;
@@ -177,7 +178,6 @@ namespace Vigil.Theme.Skins
                 }
 
                 e.Graphics.FillRectangle(bkgBrush, rect);
-                using var font = ThemePaint.NewFont.Normal(lvw.Font.Size, lvw.Font.Bold);
                 e.Graphics.DrawString(lvw.Columns[i].Text, font, textBrush, rect, sft);
             }
 
