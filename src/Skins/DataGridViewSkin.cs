@@ -18,22 +18,22 @@ namespace Vigil.Theme.Skins
         public void UpdateSkin(object obj)
         {
             // Anything that is not a DataGridView, including null, is ignored.
-            if (obj is not DataGridView theSender) return;
+            if (obj is not DataGridView grid) return;
 
-            if (((Control)theSender).Tag is null || !((Control)theSender).Tag.Equals("DONT_REDRAW"))
+            if (grid.Tag is null || !grid.Tag.Equals("DONT_REDRAW"))
             {
-                theSender.ColumnHeadersDefaultCellStyle = new()
+                grid.ColumnHeadersDefaultCellStyle = new()
                 {
                     BackColor = ThemePaint.BackColor.ListView.Title(),
                     ForeColor = ThemePaint.ForeColor.GroupBox.Normal()
                 };
             }
 
-            theSender.BackgroundColor = ThemePaint.BackColor.GroupBox.Normal();
-            theSender.GridColor = ThemePaint.BorderColor.GroupBox.Normal();
-            theSender.DefaultCellStyle = new()
+            grid.BackgroundColor = ThemePaint.BackColor.GroupBox.Normal();
+            grid.GridColor = ThemePaint.BorderColor.GroupBox.Normal();
+            grid.DefaultCellStyle = new()
             {
-                Font = theSender.Font,
+                Font = grid.Font,
                 BackColor = ThemePaint.BackColor.GroupBox.Normal(),
                 ForeColor = ThemePaint.ForeColor.GroupBox.Normal(),
                 SelectionBackColor = ThemePaint.SelectedColor.Normal(),
@@ -42,7 +42,7 @@ namespace Vigil.Theme.Skins
             // Rows created afterwards copy RowTemplate's DefaultCellStyle. In the grid's style
             // inheritance, a row's own style takes precedence over RowsDefaultCellStyle, which in
             // turn overrides DefaultCellStyle.
-            theSender.RowTemplate = new()
+            grid.RowTemplate = new()
             {
                 DefaultCellStyle = new()
                 {
@@ -52,7 +52,7 @@ namespace Vigil.Theme.Skins
             };
             // The selection colours here match DefaultCellStyle; the same four values are
             // reapplied by DataGridViewSkin_RowDefaultCellStyleChanged.
-            theSender.RowsDefaultCellStyle = new()
+            grid.RowsDefaultCellStyle = new()
             {
                 BackColor = ThemePaint.BackColor.ListView.Title(),
                 ForeColor = ThemePaint.ForeColor.GroupBox.Normal(),
@@ -60,10 +60,10 @@ namespace Vigil.Theme.Skins
                 SelectionForeColor = ThemePaint.ForeColor.Button.Normal()
             };
 
-            theSender.ColumnHeaderCellChanged -= DataGridViewSkin_ColumnHeaderCellChanged;
-            theSender.ColumnHeaderCellChanged += DataGridViewSkin_ColumnHeaderCellChanged;
-            theSender.RowDefaultCellStyleChanged -= DataGridViewSkin_RowDefaultCellStyleChanged;
-            theSender.RowDefaultCellStyleChanged += DataGridViewSkin_RowDefaultCellStyleChanged;
+            grid.ColumnHeaderCellChanged -= DataGridViewSkin_ColumnHeaderCellChanged;
+            grid.ColumnHeaderCellChanged += DataGridViewSkin_ColumnHeaderCellChanged;
+            grid.RowDefaultCellStyleChanged -= DataGridViewSkin_RowDefaultCellStyleChanged;
+            grid.RowDefaultCellStyleChanged += DataGridViewSkin_RowDefaultCellStyleChanged;
         }
 
         /// <summary>

@@ -27,26 +27,26 @@ namespace Vigil.Theme.Skins
         private void GroupBoxSkin_Paint(object? sender, PaintEventArgs e)
         {    
             // Assumes sender is a GroupBox; the null-forgiving cast throws otherwise.
-            GroupBox theSender = (GroupBox)sender!;
+            GroupBox groupBox = (GroupBox)sender!;
 
             // Clearing uses the current BackColor; the next line then sets the colour for the
             // box's Enabled state for later paints, and the caption is drawn in the same way.
-            e.Graphics.Clear(((Control)theSender).BackColor);
-            ((Control)theSender).BackColor = ((Control)theSender).Enabled ? ThemePaint.BackColor.GroupBox.Normal() : ThemePaint.BackColor.GroupBox.Disabled(); //this hack must prevent flicker effect for color "mixing"
+            e.Graphics.Clear(groupBox.BackColor);
+            groupBox.BackColor = groupBox.Enabled ? ThemePaint.BackColor.GroupBox.Normal() : ThemePaint.BackColor.GroupBox.Disabled(); //this hack must prevent flicker effect for color "mixing"
 
-            using SolidBrush theBrush = new(((Control)theSender).Enabled ? ThemePaint.ForeColor.GroupBox.Normal() : ThemePaint.ForeColor.GroupBox.Disabled());
-            e.Graphics.DrawString(((Control)theSender).Text, ((Control)theSender).Font, theBrush, 10.0f, 1.0f);
+            using SolidBrush brush = new(groupBox.Enabled ? ThemePaint.ForeColor.GroupBox.Normal() : ThemePaint.ForeColor.GroupBox.Disabled());
+            e.Graphics.DrawString(groupBox.Text, groupBox.Font, brush, 10.0f, 1.0f);
 
-            using Pen thePen = new(ThemePaint.BorderColor.GroupBox.Normal());
+            using Pen pen = new(ThemePaint.BorderColor.GroupBox.Normal());
             
-            e.Graphics.DrawLine(thePen, 1, 7, 8, 7);
+            e.Graphics.DrawLine(pen, 1, 7, 8, 7);
             // The top line resumes 12 pixels past the caption width. With a 40-pixel caption it
             // runs from x = 52 to Width - 2, leaving a gap from 8 to 52 for the text. With no
             // caption it starts at 7 and joins the left segment.
-            e.Graphics.DrawLine(thePen, string.IsNullOrEmpty(((Control)theSender).Text) ? 7 : e.Graphics.MeasureString(((Control)theSender).Text, ((Control)theSender).Font).Width + 12, 7, ((Control)theSender).Width - 2, 7);
-            e.Graphics.DrawLine(thePen, 1, 7, 1, ((Control)theSender).Height - 2);
-            e.Graphics.DrawLine(thePen, 1, ((Control)theSender).Height - 2, ((Control)theSender).Width - 2, ((Control)theSender).Height - 2);
-            e.Graphics.DrawLine(thePen, ((Control)theSender).Width - 2, 7, ((Control)theSender).Width - 2, ((Control)theSender).Height - 2);
+            e.Graphics.DrawLine(pen, string.IsNullOrEmpty(groupBox.Text) ? 7 : e.Graphics.MeasureString(groupBox.Text, groupBox.Font).Width + 12, 7, groupBox.Width - 2, 7);
+            e.Graphics.DrawLine(pen, 1, 7, 1, groupBox.Height - 2);
+            e.Graphics.DrawLine(pen, 1, groupBox.Height - 2, groupBox.Width - 2, groupBox.Height - 2);
+            e.Graphics.DrawLine(pen, groupBox.Width - 2, 7, groupBox.Width - 2, groupBox.Height - 2);
         }
 
     }

@@ -15,23 +15,23 @@ namespace Vigil.Theme.Skins
     {
         public void UpdateSkin(object obj)
         {
-            if(obj is not Label theSender || ((Control)theSender).Tag is not null && ((Control)theSender).Tag.Equals("DONT_REDRAW")) return;
+            if(obj is not Label label || label.Tag is not null && label.Tag.Equals("DONT_REDRAW")) return;
 
-            theSender.FlatStyle = FlatStyle.Flat;
+            label.FlatStyle = FlatStyle.Flat;
 
-            ((Control)theSender).ForeColor = ((Control)theSender).Enabled ? ThemePaint.ForeColor.Label.Normal() : ThemePaint.ForeColor.Label.Disabled();
-            ((Control)theSender).BackColor = ThemePaint.BackColor.Label.Normal();
-            ((Control)theSender).Font = ThemePaint.NewFont.Normal(((Control)theSender).Font.Size, ((Control)theSender).Font.Bold, ((Control)theSender).Font.Underline);
+            label.ForeColor = label.Enabled ? ThemePaint.ForeColor.Label.Normal() : ThemePaint.ForeColor.Label.Disabled();
+            label.BackColor = ThemePaint.BackColor.Label.Normal();
+            label.Font = ThemePaint.NewFont.Normal(label.Font.Size, label.Font.Bold, label.Font.Underline);
 
-            ((Control)theSender).Paint -= LabelSkin_Paint;
-            ((Control)theSender).Paint += LabelSkin_Paint;
+            label.Paint -= LabelSkin_Paint;
+            label.Paint += LabelSkin_Paint;
 
             if (obj is LinkLabel)
             {
-                ((Control)theSender).MouseDown -= LinkLabel_MouseDown;
-                ((Control)theSender).MouseDown += LinkLabel_MouseDown;
-                ((Control)theSender).MouseUp -= LinkLabel_MouseUp;
-                ((Control)theSender).MouseUp += LinkLabel_MouseUp;
+                label.MouseDown -= LinkLabel_MouseDown;
+                label.MouseDown += LinkLabel_MouseDown;
+                label.MouseUp -= LinkLabel_MouseUp;
+                label.MouseUp += LinkLabel_MouseUp;
             }
         }
 
@@ -40,32 +40,30 @@ namespace Vigil.Theme.Skins
         /// </summary>
         private void LinkLabel_MouseUp(object? sender, MouseEventArgs e)
         {
-            ((Control)(LinkLabel)sender!).Tag = null;
+            ((LinkLabel)sender!).Tag = null;
         }
 
         private void LinkLabel_MouseDown(object? sender, MouseEventArgs e)
         {
-            ((Control)(LinkLabel)sender!).Tag = "MouseDown";
+            ((LinkLabel)sender!).Tag = "MouseDown";
         }
 
         private void LabelSkin_Paint(object? sender, PaintEventArgs e)
         {
-            if(sender is not Label label || !label.Visible || (((Control)label).Tag is not null && ((Control)label).Tag.Equals("DONT_REDRAW"))) return;
+            if(sender is not Label label || !label.Visible || (label.Tag is not null && label.Tag.Equals("DONT_REDRAW"))) return;
             
-            ((Control)label).SuspendLayout();
+            label.SuspendLayout();
             
-            Graphics theGraphics = e.Graphics;
+            e.Graphics.Clear(ThemePaint.BackColor.Label.Normal());
 
-            theGraphics.Clear(ThemePaint.BackColor.Label.Normal());
-
-            LinkLabel? theSender = sender as LinkLabel;
+            LinkLabel? linkLabel = sender as LinkLabel;
 
             Color foreColor;
 
             // Pressed link labels use ActiveLinkColor; everything else uses the theme colour for
             // its Enabled state.
-            if (theSender is not null && theSender.Tag is not null && theSender.Tag.Equals("MouseDown")) foreColor = theSender.ActiveLinkColor;
-            else foreColor = ((Control)label).Enabled ? ThemePaint.ForeColor.Label.Normal() : ThemePaint.ForeColor.Label.Disabled();
+            if (linkLabel is not null && linkLabel.Tag is not null && linkLabel.Tag.Equals("MouseDown")) foreColor = linkLabel.ActiveLinkColor;
+            else foreColor = label.Enabled ? ThemePaint.ForeColor.Label.Normal() : ThemePaint.ForeColor.Label.Disabled();
 
             using SolidBrush brush = new(foreColor);
 
@@ -101,26 +99,26 @@ namespace Vigil.Theme.Skins
 
             // Link labels are always drawn underlined; the font is disposed when this using block
             // ends.
-            using (Font font = ThemePaint.NewFont.Normal(((Control)label).Font.Size, ((Control)label).Font.Bold, ((Control)label).Font.Underline || theSender is not null))
+            using (Font font = ThemePaint.NewFont.Normal(label.Font.Size, label.Font.Bold, label.Font.Underline || linkLabel is not null))
             {
                 // Auto-sized labels get MinimumSize set to the measured text plus the horizontal
                 // padding plus one pixel. Text measuring 80 by 15 with 3 pixels of padding on each
                 // side gives 87 by 15.
-                if (((Control)label).AutoSize)
+                if (label.AutoSize)
                 {
-                    Size size = e.Graphics.MeasureString(((Control)label).Text, font).ToSize();
-                    size.Width += ((Control)label).Padding.Size.Width + 1;
-                    ((Control)label).MinimumSize = size;
+                    Size size = e.Graphics.MeasureString(label.Text, font).ToSize();
+                    size.Width += label.Padding.Size.Width + 1;
+                    label.MinimumSize = size;
                 }
 
-                if (label.AutoEllipsis && e.Graphics.MeasureString(((Control)label).Text, font).ToSize().Width > ((Control)label).ClientRectangle.Width)
+                if (label.AutoEllipsis && e.Graphics.MeasureString(label.Text, font).ToSize().Width > label.ClientRectangle.Width)
                 {
-                    Size textSize = e.Graphics.MeasureString(((Control)label).Text, font).ToSize();
+                    Size textSize = e.Graphics.MeasureString(label.Text, font).ToSize();
                     // The count is capped at 1, so at most one line is used; it is 0 when the
                     // client height is less than one text line.
-                    int heightLinesCount = Math.Min(((Control)label).ClientRectangle.Height / textSize.Height, 1);
+                    int heightLinesCount = Math.Min(label.ClientRectangle.Height / textSize.Height, 1);
 
-                    int maxHeightLineWidth = heightLinesCount * ((Control)label).ClientRectangle.Width;
+                    int maxHeightLineWidth = heightLinesCount * label.ClientRectangle.Width;
                     int textWidth = textSize.Width;
 
                     if (textWidth > maxHeightLineWidth)
@@ -129,7 +127,7 @@ namespace Vigil.Theme.Skins
                         // measuring, so the first candidate tried is Text minus three characters,
                         // plus "...". Trimming stops at the first candidate that fits the width,
                         // or at "..." alone when no character is left to drop.
-                        string correctedText = ((Control)label).Text[..^Math.Min(2, ((Control)label).Text.Length)];
+                        string correctedText = label.Text[..^Math.Min(2, label.Text.Length)];
 
                         do
                         {
@@ -141,23 +139,23 @@ namespace Vigil.Theme.Skins
                         // This is the vertical slack left after the text line, split evenly above
                         // and below. A 30-pixel client with a 15-pixel line gives a rectangle
                         // starting 7 pixels down and 15 pixels high.
-                        int clientRectangle = ((Control)label).ClientRectangle.Height - textSize.Height * heightLinesCount;
-                        Rectangle correctedRectangle = new(((Control)label).ClientRectangle.Left, ((Control)label).ClientRectangle.Top + clientRectangle / 2, ((Control)label).ClientRectangle.Width, ((Control)label).ClientRectangle.Height - clientRectangle);
+                        int verticalSlack = label.ClientRectangle.Height - textSize.Height * heightLinesCount;
+                        Rectangle correctedRectangle = new(label.ClientRectangle.Left, label.ClientRectangle.Top + verticalSlack / 2, label.ClientRectangle.Width, label.ClientRectangle.Height - verticalSlack);
 
                         e.Graphics.DrawString(correctedText, font, brush, correctedRectangle, stringFormat);
                     }
                     else
                     {
-                        e.Graphics.DrawString(((Control)label).Text, font, brush, ((Control)label).ClientRectangle, stringFormat);
+                        e.Graphics.DrawString(label.Text, font, brush, label.ClientRectangle, stringFormat);
                     }
                 }
                 else
                 {
-                    e.Graphics.DrawString(((Control)label).Text, font, brush, ((Control)label).ClientRectangle, stringFormat);
+                    e.Graphics.DrawString(label.Text, font, brush, label.ClientRectangle, stringFormat);
                 }
             }
 
-            ((Control)label).ResumeLayout();
+            label.ResumeLayout();
         }
     }
 }
