@@ -43,17 +43,17 @@ namespace Vigil.Theme.Skins
         {
             if (sender is null) return;
 
-            CheckBox theSender = (CheckBox)sender;
+            CheckBox checkBox = (CheckBox)sender;
 
-            Graphics theGraphics = e.Graphics;
+            Graphics graphics = e.Graphics;
             
             // Clears to the label background rather than a check box colour, which is the same
             // background LabelSkin paints.
-            theGraphics.Clear(ThemePaint.BackColor.Label.Normal());
+            graphics.Clear(ThemePaint.BackColor.Label.Normal());
 
-            Color textColor = ((Control)theSender).Enabled ? ThemePaint.ForeColor.CheckBox.Normal() : ThemePaint.ForeColor.CheckBox.Disabled();
+            Color textColor = checkBox.Enabled ? ThemePaint.ForeColor.CheckBox.Normal() : ThemePaint.ForeColor.CheckBox.Disabled();
 
-            if (theSender.Appearance == Appearance.Normal)
+            if (checkBox.Appearance == Appearance.Normal)
             {
                 try
                 {
@@ -63,23 +63,23 @@ namespace Vigil.Theme.Skins
                         _image = null;
                     }
 
-                    if (((Control)theSender).Enabled)
+                    if (checkBox.Enabled)
                     {
                         // Picks one of four images from Checked and _isNewSkin; the disabled
                         // branch below picks from the matching disabled set.
-                        _image = theSender.Checked
+                        _image = checkBox.Checked
                             ? _isNewSkin ? BlackThemeResource.checkbox_new_selected : BlackThemeResource.checkbox_old_selected
                             : _isNewSkin ? BlackThemeResource.checkbox_new_unselected : BlackThemeResource.checkbox_old_unselected;
                     }
                     else
                     {
-                        _image = theSender.Checked
+                        _image = checkBox.Checked
                             ? _isNewSkin ? BlackThemeResource.checkbox_new_selected_disabled : BlackThemeResource.checkbox_old_selected_disabled
                             : _isNewSkin ? BlackThemeResource.checkbox_new_unselected_disabled : BlackThemeResource.checkbox_old_unselected_disabled;
                     }
 
                     //Left
-                    if (theSender.CheckAlign == ContentAlignment.MiddleLeft || theSender.CheckAlign == ContentAlignment.BottomLeft || theSender.CheckAlign == ContentAlignment.TopLeft)
+                    if (checkBox.CheckAlign == ContentAlignment.MiddleLeft || checkBox.CheckAlign == ContentAlignment.BottomLeft || checkBox.CheckAlign == ContentAlignment.TopLeft)
                     {
                         if (_image is not null)
                         {
@@ -87,15 +87,15 @@ namespace Vigil.Theme.Skins
                             // with a client height of 24 and a 16-pixel image, it is drawn at Y +
                             // 4. Check alignments other than the three left ones fall through to
                             // the right-hand branch.
-                            theGraphics.DrawImageUnscaledAndClipped(_image, new(((Control)theSender).ClientRectangle.X + 1, ((Control)theSender).ClientRectangle.Y + (((Control)theSender).ClientRectangle.Height - _image.Height) / 2, _image.Size.Width, _image.Size.Height));
+                            graphics.DrawImageUnscaledAndClipped(_image, new(checkBox.ClientRectangle.X + 1, checkBox.ClientRectangle.Y + (checkBox.ClientRectangle.Height - _image.Height) / 2, _image.Size.Width, _image.Size.Height));
 
-                            if (!string.IsNullOrEmpty(((Control)theSender).Text))
+                            if (!string.IsNullOrEmpty(checkBox.Text))
                             {
                                 using SolidBrush brush = new(textColor);
                                 
                                 // The text fills the rest of the width, starting one pixel past
                                 // the image, and is vertically centred.
-                                theGraphics.DrawString(((Control)theSender).Text, ((Control)theSender).Font, brush, new RectangleF(((Control)theSender).ClientRectangle.X + _image.Width + 1, ((Control)theSender).ClientRectangle.Y, ((Control)theSender).ClientRectangle.Width - _image.Width - 1, ((Control)theSender).ClientRectangle.Height), new() { Alignment = StringAlignment.Near, LineAlignment = StringAlignment.Center });
+                                graphics.DrawString(checkBox.Text, checkBox.Font, brush, new RectangleF(checkBox.ClientRectangle.X + _image.Width + 1, checkBox.ClientRectangle.Y, checkBox.ClientRectangle.Width - _image.Width - 1, checkBox.ClientRectangle.Height), new() { Alignment = StringAlignment.Near, LineAlignment = StringAlignment.Center });
                             }
                         }
                     }
@@ -107,41 +107,41 @@ namespace Vigil.Theme.Skins
                         {
                             // The image is placed one pixel in from the right edge: for a
                             // 120-pixel-wide client and a 16-pixel image, X is 103.
-                            theGraphics.DrawImageUnscaledAndClipped(_image, new(((Control)theSender).ClientRectangle.X + ((Control)theSender).ClientRectangle.Width - _image.Width - 1, ((Control)theSender).ClientRectangle.Y + (((Control)theSender).ClientRectangle.Height - _image.Height) / 2, _image.Size.Width, _image.Size.Height));
+                            graphics.DrawImageUnscaledAndClipped(_image, new(checkBox.ClientRectangle.X + checkBox.ClientRectangle.Width - _image.Width - 1, checkBox.ClientRectangle.Y + (checkBox.ClientRectangle.Height - _image.Height) / 2, _image.Size.Width, _image.Size.Height));
 
-                            if (!string.IsNullOrEmpty(((Control)theSender).Text))
+                            if (!string.IsNullOrEmpty(checkBox.Text))
                             {
                                 using SolidBrush brush = new(textColor);
                                 
                                 // The text starts at X + 1, and its rectangle stops short of the
                                 // image by the image width plus one pixel.
-                                theGraphics.DrawString(((Control)theSender).Text, ((Control)theSender).Font, brush, new RectangleF(((Control)theSender).ClientRectangle.X + 1, ((Control)theSender).ClientRectangle.Y, ((Control)theSender).ClientRectangle.Width - _image.Width - 1, ((Control)theSender).ClientRectangle.Height), new() { Alignment = StringAlignment.Near, LineAlignment = StringAlignment.Center });
+                                graphics.DrawString(checkBox.Text, checkBox.Font, brush, new RectangleF(checkBox.ClientRectangle.X + 1, checkBox.ClientRectangle.Y, checkBox.ClientRectangle.Width - _image.Width - 1, checkBox.ClientRectangle.Height), new() { Alignment = StringAlignment.Near, LineAlignment = StringAlignment.Center });
                             }
                         }
                     }
 
                     // The EndsWith check makes the five-space padding happen once; without it,
                     // every paint would append another five spaces to Text.
-                    if (!((Control)theSender).Text.EndsWith("     "))
+                    if (!checkBox.Text.EndsWith("     "))
                     {
-                        ((Control)theSender).Text = $"{((Control)theSender).Text}     ";
+                        checkBox.Text = $"{checkBox.Text}     ";
                         
-                        float textWidth = theGraphics.MeasureString(((Control)theSender).Text, ((Control)theSender).Font).Width + 20;
+                        float textWidth = graphics.MeasureString(checkBox.Text, checkBox.Font).Width + 20;
 
                         // Only auto-sized boxes narrower than the measured width (text with
                         // padding, plus 20) are changed. AutoSize is switched off so that the
                         // assigned Width is not recomputed.
-                        if (((Control)theSender).AutoSize && textWidth > ((Control)theSender).ClientRectangle.Width)
+                        if (checkBox.AutoSize && textWidth > checkBox.ClientRectangle.Width)
                         {
-                            ((Control)theSender).AutoSize = false;
-                            ((Control)theSender).Width = (int)textWidth;
+                            checkBox.AutoSize = false;
+                            checkBox.Width = (int)textWidth;
 
                             // Width was just set to (int)textWidth, so this holds only when the
                             // control kept a narrower width than assigned; the font then drops by
                             // one point.
-                            if (((Control)theSender).Width + 1 < (int)textWidth)
+                            if (checkBox.Width + 1 < (int)textWidth)
                             {
-                                ((Control)theSender).Font = new(((Control)theSender).Font.FontFamily, ((Control)theSender).Font.Size - 1); 
+                                checkBox.Font = new(checkBox.Font.FontFamily, checkBox.Font.Size - 1); 
                             }
                         }
                     }
@@ -153,30 +153,30 @@ namespace Vigil.Theme.Skins
                     Console.WriteLine(ex);
                 }
             }
-            else if (theSender.Appearance == Appearance.Button)
+            else if (checkBox.Appearance == Appearance.Button)
             {
-                if (theSender.Checked)
+                if (checkBox.Checked)
                 {
                     // A checked toggle button is drawn sunken: a dark fill, dark top and left
                     // edges, and light bottom and right edges.
                     using SolidBrush fill = new(Color.FromArgb(49, 51, 64));
-                    theGraphics.FillRectangle(fill, ((Control)theSender).ClientRectangle);
+                    graphics.FillRectangle(fill, checkBox.ClientRectangle);
 
                     //
                     // --- Left
                     // |     Right
                     // |----
 
-                    using (Pen leftLeftBorder = new(Color.FromArgb(14, 15, 18), 1.0f))
+                    using (Pen topLeftBorder = new(Color.FromArgb(14, 15, 18), 1.0f))
                     {
-                        theGraphics.DrawLine(leftLeftBorder, new(((Control)theSender).ClientRectangle.X, ((Control)theSender).ClientRectangle.Y + 1), new(((Control)theSender).ClientRectangle.X + ((Control)theSender).ClientRectangle.Width - 1, ((Control)theSender).ClientRectangle.Y + 1));
-                        theGraphics.DrawLine(leftLeftBorder, new(((Control)theSender).ClientRectangle.X, ((Control)theSender).ClientRectangle.Y + 1), new(((Control)theSender).ClientRectangle.X, ((Control)theSender).ClientRectangle.Y + ((Control)theSender).ClientRectangle.Height - 1));
+                        graphics.DrawLine(topLeftBorder, new(checkBox.ClientRectangle.X, checkBox.ClientRectangle.Y + 1), new(checkBox.ClientRectangle.X + checkBox.ClientRectangle.Width - 1, checkBox.ClientRectangle.Y + 1));
+                        graphics.DrawLine(topLeftBorder, new(checkBox.ClientRectangle.X, checkBox.ClientRectangle.Y + 1), new(checkBox.ClientRectangle.X, checkBox.ClientRectangle.Y + checkBox.ClientRectangle.Height - 1));
                     }
 
-                    using (Pen rightRightBorder = new(Color.FromArgb(138, 142, 166), 1.0f))
+                    using (Pen bottomRightBorder = new(Color.FromArgb(138, 142, 166), 1.0f))
                     {
-                        theGraphics.DrawLine(rightRightBorder, new(((Control)theSender).ClientRectangle.Width - 1, ((Control)theSender).ClientRectangle.Y + ((Control)theSender).ClientRectangle.Height - 1), new(((Control)theSender).ClientRectangle.X, ((Control)theSender).ClientRectangle.Y + ((Control)theSender).ClientRectangle.Height - 1));
-                        theGraphics.DrawLine(rightRightBorder, new(((Control)theSender).ClientRectangle.Width - 1, ((Control)theSender).ClientRectangle.Y + ((Control)theSender).ClientRectangle.Height - 1), new(((Control)theSender).ClientRectangle.Width - 1, ((Control)theSender).ClientRectangle.Y + 1));
+                        graphics.DrawLine(bottomRightBorder, new(checkBox.ClientRectangle.Width - 1, checkBox.ClientRectangle.Y + checkBox.ClientRectangle.Height - 1), new(checkBox.ClientRectangle.X, checkBox.ClientRectangle.Y + checkBox.ClientRectangle.Height - 1));
+                        graphics.DrawLine(bottomRightBorder, new(checkBox.ClientRectangle.Width - 1, checkBox.ClientRectangle.Y + checkBox.ClientRectangle.Height - 1), new(checkBox.ClientRectangle.Width - 1, checkBox.ClientRectangle.Y + 1));
                     }
                 }
                 else
@@ -184,17 +184,17 @@ namespace Vigil.Theme.Skins
                     // Unchecked buttons get a flat fill and border chosen by Enabled. The border
                     // rectangle is one pixel smaller in each dimension, so its right and bottom
                     // edges fall inside the client area.
-                    using SolidBrush fill = new(((Control)theSender).Enabled ? ThemePaint.BackColor.Button.Normal() : ThemePaint.BackColor.Button.Disabled());
-                    theGraphics.FillRectangle(fill, ((Control)theSender).ClientRectangle);
+                    using SolidBrush fill = new(checkBox.Enabled ? ThemePaint.BackColor.Button.Normal() : ThemePaint.BackColor.Button.Disabled());
+                    graphics.FillRectangle(fill, checkBox.ClientRectangle);
 
-                    using Pen border = new(((Control)theSender).Enabled ? ThemePaint.BorderColor.Button.Normal() : ThemePaint.BorderColor.Button.Disabled());
-                    theGraphics.DrawRectangle(border, new(((Control)theSender).ClientRectangle.X, ((Control)theSender).ClientRectangle.Y, ((Control)theSender).ClientRectangle.Width - 1, ((Control)theSender).ClientRectangle.Height - 1));
+                    using Pen border = new(checkBox.Enabled ? ThemePaint.BorderColor.Button.Normal() : ThemePaint.BorderColor.Button.Disabled());
+                    graphics.DrawRectangle(border, new(checkBox.ClientRectangle.X, checkBox.ClientRectangle.Y, checkBox.ClientRectangle.Width - 1, checkBox.ClientRectangle.Height - 1));
                 }
 
                 using (SolidBrush brush = new(textColor))
                 {
                     using StringFormat format = new() { Alignment = StringAlignment.Center, LineAlignment = StringAlignment.Center };
-                    theGraphics.DrawString(((Control)theSender).Text, ((Control)theSender).Font, brush, ((Control)theSender).ClientRectangle, format);
+                    graphics.DrawString(checkBox.Text, checkBox.Font, brush, checkBox.ClientRectangle, format);
                 }
             }
         }
