@@ -13,13 +13,13 @@ namespace Vigil.Theme.Skins
         {
             if (obj is null) return;
 
-            ((Control)(HScrollBar)obj).BackColor = Color.Blue;
-            ((Control)(HScrollBar)obj).ForeColor = Color.BlueViolet;
+            ((HScrollBar)obj).BackColor = Color.Blue;
+            ((HScrollBar)obj).ForeColor = Color.BlueViolet;
 
-            ((HScrollBar)obj).Paint += hScrollBar_Paint;
+            ((HScrollBar)obj).Paint += HScrollBarSkin_Paint;
         }
 
-        private void hScrollBar_Paint(object? sender, PaintEventArgs e)
+        private void HScrollBarSkin_Paint(object? sender, PaintEventArgs e)
         {
             if (sender is null) return;
         }
