@@ -32,9 +32,7 @@ namespace Vigil.Theme
 
         public static Image LoadBlackThemeIcon(string iconKey)
         {
-            var result = Properties.BlackThemeResource.ResourceManager.GetObject(iconKey) as Image;
-
-            return result;
+            return BlackThemeResource.ResourceManager.GetObject(iconKey) as Image;
         }
 
         public static Image LoadResourceIcon(Image originalIcon, string key, IconSizeType sizeType = IconSizeType.png16x16)

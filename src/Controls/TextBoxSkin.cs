@@ -15,7 +15,7 @@ namespace Vigil.Theme.Controls
             tb.BorderStyle = BorderStyle.FixedSingle;
             tb.BackColor = ThemePaint.BackColor.TextBox.Normal();
             tb.ForeColor = ThemePaint.ForeColor.Label.Normal();
-            tb.Font = ThemePaint.NewFont.Normal(((Control) obj).Font.Size, ((Control) obj).Font.Bold);
+            tb.Font = ThemePaint.NewFont.Normal(tb.Font.Size, tb.Font.Bold);
             tb.Paint -= TextBoxSkin_Paint;
             tb.Paint += TextBoxSkin_Paint;
         }
