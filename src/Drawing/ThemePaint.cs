@@ -109,7 +109,7 @@ namespace Vigil.Theme.Drawing
 
         private static readonly Color ComboxArrowNormal = Color.FromArgb(201, 201, 201);
         private static readonly Color ComboxArrowHover = Color.FromArgb(201, 201, 201);
-        private static readonly Color ComboxArrownPress = Color.FromArgb(30, 144, 255);
+        private static readonly Color ComboxArrowPress = Color.FromArgb(30, 144, 255);
         private static readonly Color ComboxArrowDisabled = Color.FromArgb(118, 120, 120);
 
         private static readonly Color ToolStripSelectedButtonBackground = Color.FromArgb(18, 33, 50);
@@ -265,7 +265,7 @@ namespace Vigil.Theme.Drawing
                     public static Color Normal() => ComboxArrowNormal;
                     public static Color Disabled() => ComboxArrowDisabled;
                     public static Color Hover() => ComboxArrowHover;
-                    public static Color Press() => ComboxArrownPress;
+                    public static Color Press() => ComboxArrowPress;
                 }
             }
 

@@ -105,10 +105,10 @@ namespace Vigil.Theme.Skins
                             Math.Max(0, (btn.Height - btn.Image.Height) / 2)));
                 }
 
-                using StringFormat string_format = new StringFormat();
-                string_format.Alignment = StringAlignment.Center;
-                string_format.LineAlignment = StringAlignment.Center;
-                using (SolidBrush bSolid = new SolidBrush(btn.Enabled ? ThemePaint.ForeColor.Button.Normal() : ThemePaint.ForeColor.Button.Disabled()))
+                using StringFormat stringFormat = new StringFormat();
+                stringFormat.Alignment = StringAlignment.Center;
+                stringFormat.LineAlignment = StringAlignment.Center;
+                using (SolidBrush textBrush = new SolidBrush(btn.Enabled ? ThemePaint.ForeColor.Button.Normal() : ThemePaint.ForeColor.Button.Disabled()))
                 using (Font font = ThemePaint.NewFont.Normal(btn.Font.Size, btn.Font.Bold))
                 {
                     var s = btn.Text;
@@ -116,7 +116,7 @@ namespace Vigil.Theme.Skins
                     {
                         s = s.Remove(btn.Text.IndexOf("&", StringComparison.Ordinal), 1);
                     }
-                    e.Graphics.DrawString(s, font, bSolid, innerRectangle, string_format);
+                    e.Graphics.DrawString(s, font, textBrush, innerRectangle, stringFormat);
                 }
             }
         }

@@ -14,14 +14,14 @@ namespace Vigil.Theme.Skins
             if(obj == null)
                 return;
 
-            var chk = (RadioButton)obj;
-            var enabled = chk.Enabled;
-            chk.FlatStyle = FlatStyle.Flat;
-            chk.FlatAppearance.BorderSize = 1;
-            chk.BackColor = enabled ? ThemePaint.BackColor.CheckBox.Normal() : ThemePaint.BackColor.CheckBox.Disabled();
-            chk.ForeColor = enabled ? ThemePaint.ForeColor.CheckBox.Normal() : ThemePaint.ForeColor.CheckBox.Disabled();
-            chk.Paint -= new PaintEventHandler(this.RadioButtonSkin_Paint);
-            chk.Paint += new PaintEventHandler(this.RadioButtonSkin_Paint);
+            var radioButton = (RadioButton)obj;
+            var enabled = radioButton.Enabled;
+            radioButton.FlatStyle = FlatStyle.Flat;
+            radioButton.FlatAppearance.BorderSize = 1;
+            radioButton.BackColor = enabled ? ThemePaint.BackColor.CheckBox.Normal() : ThemePaint.BackColor.CheckBox.Disabled();
+            radioButton.ForeColor = enabled ? ThemePaint.ForeColor.CheckBox.Normal() : ThemePaint.ForeColor.CheckBox.Disabled();
+            radioButton.Paint -= new PaintEventHandler(this.RadioButtonSkin_Paint);
+            radioButton.Paint += new PaintEventHandler(this.RadioButtonSkin_Paint);
         }
 
         private void RadioButtonSkin_Paint(Object sender, PaintEventArgs e)
@@ -34,9 +34,9 @@ namespace Vigil.Theme.Skins
             e.Graphics.Clear(ThemePaint.BackColor.CheckBox.Normal());
             e.Graphics.SmoothingMode = SmoothingMode.HighQuality;
 
-            var borderColors = radioButton.Enabled ? ThemePaint.ForeColor.CheckBox.Normal() : ThemePaint.ForeColor.CheckBox.Disabled();
+            var borderColor = radioButton.Enabled ? ThemePaint.ForeColor.CheckBox.Normal() : ThemePaint.ForeColor.CheckBox.Disabled();
 
-            using(var borderPen = new Pen(borderColors))
+            using(var borderPen = new Pen(borderColor))
             {
                 var darkFrameRect = new Rectangle(0, 1, 12, 12);
                 e.Graphics.DrawEllipse(borderPen, darkFrameRect);
@@ -45,8 +45,8 @@ namespace Vigil.Theme.Skins
             // Draw fill/center if RadioButton is checked
             if(radioButton.Checked)
             {
-                var fillColors = radioButton.Enabled ? ThemePaint.SelectedColor.Normal() : ThemePaint.SelectedColor.Disabled();
-                using(var innerBrush = new SolidBrush(fillColors))
+                var fillColor = radioButton.Enabled ? ThemePaint.SelectedColor.Normal() : ThemePaint.SelectedColor.Disabled();
+                using(var innerBrush = new SolidBrush(fillColor))
                 {
                     var innerRect = new Rectangle(3, 4, 6, 6);
                     e.Graphics.FillEllipse(innerBrush, innerRect);
@@ -55,9 +55,9 @@ namespace Vigil.Theme.Skins
 
             var textColor = radioButton.Enabled ? ThemePaint.ForeColor.CheckBox.Normal() : ThemePaint.ForeColor.CheckBox.Disabled();
             e.Graphics.SmoothingMode = SmoothingMode.HighQuality;
-            var extraRect = new Rectangle(16, 0, radioButton.Width - 16, radioButton.Height);
+            var textRect = new Rectangle(16, 0, radioButton.Width - 16, radioButton.Height);
 
-            TextRenderer.DrawText(e.Graphics, radioButton.Text, radioButton.Font, extraRect, textColor, ThemePaint.BackColor.CheckBox.Normal(), ThemePaint.GetTextFormatFlags(ContentAlignment.MiddleLeft));
+            TextRenderer.DrawText(e.Graphics, radioButton.Text, radioButton.Font, textRect, textColor, ThemePaint.BackColor.CheckBox.Normal(), ThemePaint.GetTextFormatFlags(ContentAlignment.MiddleLeft));
         }
     }
 }
