@@ -77,9 +77,8 @@ namespace Vigil.Theme
 
 
                 //then update all other controls in the collection
-                if (c is TabControl)
+                if (c is TabControl t)
                 {
-                    var t = c as TabControl;
                     foreach (TabPage p in t.TabPages)
                     {
                         if (p.Controls.Count > 0)
