@@ -92,10 +92,11 @@ namespace Vigil.Theme.Skins
                             if (!string.IsNullOrEmpty(checkBox.Text))
                             {
                                 using SolidBrush brush = new(textColor);
+                                using StringFormat format = new() { Alignment = StringAlignment.Near, LineAlignment = StringAlignment.Center };
                                 
                                 // The text fills the rest of the width, starting one pixel past
                                 // the image, and is vertically centred.
-                                graphics.DrawString(checkBox.Text, checkBox.Font, brush, new RectangleF(checkBox.ClientRectangle.X + _image.Width + 1, checkBox.ClientRectangle.Y, checkBox.ClientRectangle.Width - _image.Width - 1, checkBox.ClientRectangle.Height), new() { Alignment = StringAlignment.Near, LineAlignment = StringAlignment.Center });
+                                graphics.DrawString(checkBox.Text, checkBox.Font, brush, new RectangleF(checkBox.ClientRectangle.X + _image.Width + 1, checkBox.ClientRectangle.Y, checkBox.ClientRectangle.Width - _image.Width - 1, checkBox.ClientRectangle.Height), format);
                             }
                         }
                     }
@@ -112,10 +113,11 @@ namespace Vigil.Theme.Skins
                             if (!string.IsNullOrEmpty(checkBox.Text))
                             {
                                 using SolidBrush brush = new(textColor);
+                                using StringFormat format = new() { Alignment = StringAlignment.Near, LineAlignment = StringAlignment.Center };
                                 
                                 // The text starts at X + 1, and its rectangle stops short of the
                                 // image by the image width plus one pixel.
-                                graphics.DrawString(checkBox.Text, checkBox.Font, brush, new RectangleF(checkBox.ClientRectangle.X + 1, checkBox.ClientRectangle.Y, checkBox.ClientRectangle.Width - _image.Width - 1, checkBox.ClientRectangle.Height), new() { Alignment = StringAlignment.Near, LineAlignment = StringAlignment.Center });
+                                graphics.DrawString(checkBox.Text, checkBox.Font, brush, new RectangleF(checkBox.ClientRectangle.X + 1, checkBox.ClientRectangle.Y, checkBox.ClientRectangle.Width - _image.Width - 1, checkBox.ClientRectangle.Height), format);
                             }
                         }
                     }
