@@ -16,6 +16,7 @@ namespace Vigil.Theme.Skins
             ((HScrollBar)obj).BackColor = Color.Blue;
             ((HScrollBar)obj).ForeColor = Color.BlueViolet;
 
+            ((HScrollBar)obj).Paint -= HScrollBarSkin_Paint;
             ((HScrollBar)obj).Paint += HScrollBarSkin_Paint;
         }
 
